@@ -9,10 +9,10 @@ namespace WordGuessGame
         SecretWord secret = new SecretWord();
         
         //Variables
-        private bool gameOver;
+        private bool isWin;
         private int count;
         private string guess;
-        private string secretW;
+        private string blankW;
         private int maxCount;
         private string defaultReadOut;
         private string loseReadOut;
@@ -23,9 +23,9 @@ namespace WordGuessGame
             InitializeComponent();
             count = secret.count;
             maxCount = secret.maxCount;
-            secretW = new string(secret.blankWChar);
+            blankW = new string(secret.blankWChar);
             guess = null;
-            gameOver = secret.isWin;
+            isWin = secret.isWin;
 
             defaultReadOut = "Enter your next guess to the left!";
             loseReadOut = "You've lost! You couldn't guess that the secret word was ";
@@ -37,7 +37,7 @@ namespace WordGuessGame
         private void GameRun()
         {
             AttemptCount.Text = count + "/" + maxCount;
-            DisplayWord.Text = secretW;
+            DisplayWord.Text = blankW;
             SecretWord.Text = secret.secretW;
             ReadOut.Text = defaultReadOut;
             ShowGuesses.Text = "Letters Guessed:\n" + secret.ShowGuessList();
@@ -68,9 +68,9 @@ namespace WordGuessGame
             secret = new SecretWord();
             count = secret.count;
             maxCount = secret.maxCount;
-            secretW = new string(secret.blankWChar);
+            blankW = new string(secret.blankWChar);
             guess = null;
-            gameOver = secret.isWin;
+            isWin = secret.isWin;
             UpdateFields();
         }
 
@@ -92,10 +92,10 @@ namespace WordGuessGame
 
             count = secret.count;
             maxCount = secret.maxCount;
-            secretW = new string(secret.blankWChar);
-            gameOver = secret.isWin;
+            blankW = new string(secret.blankWChar);
+            isWin = secret.isWin;
             AttemptCount.Text = count + "/" + maxCount;
-            DisplayWord.Text = secretW;
+            DisplayWord.Text = blankW;
             SecretWord.Text = secret.secretW;
             ShowGuesses.Text = "Letters Guessed:\n" + secret.ShowGuessList();
             LetterGuess.Clear();
@@ -103,10 +103,10 @@ namespace WordGuessGame
             WordGuess.Clear();
 
             //if game win print win message
-            if (gameOver == true && maxCount >= count)
+            if (isWin == true && maxCount >= count)
             {
                 ReadOut.BackColor = Color.Lime;
-                ReadOut.Text = winReadOut + secretW;
+                ReadOut.Text = winReadOut + blankW;
                 NewGame.Enabled = true;
             }//if game lost print lost message
             else if (maxCount < count)
