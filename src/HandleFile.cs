@@ -60,7 +60,7 @@ namespace WordGuessGame
             int index = randW.Next(0, wList.Count);
             privSWord = (string)wList[index];            
 
-            return privSWord.ToString();
+            return privSWord;
         }
     }
 }
